@@ -1,0 +1,40 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows;
+using System.Windows.Controls;
+using Comperest.SystemErrors;
+using File = System.IO.File;
+
+namespace Comperest
+{
+    /// <summary>
+    /// Логика взаимодействия для MainWin.xaml
+    /// </summary>
+    public partial class MainWin : Window
+    {
+        public MainWin()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Appends one line to the log each time this window first renders. The write throws if the
+        /// log folder is missing.
+        /// </summary>
+        private void Window_ContentRendered(object sender, EventArgs e)
+        {
+            //Логирование
+            using (FileStream fstream = new FileStream(@"C:\Program Files\Comperest\log.txt", FileMode.Append))
+            {
+                using (StreamWriter sw = new StreamWriter(fstream, System.Text.Encoding.UTF8))
+                {
+                    // ContentStringFormat is normally null here, so the line usually reads "[INFO]
+                    // Window Rendered".
+                    sw.WriteLine("[INFO] Window" + this.ContentStringFormat + " Rendered");
+                }
+            }
+        }
+    }
+}
