@@ -17,6 +17,8 @@ namespace Comperest
         public MainWin()
         {
             InitializeComponent();
+            if (!File.Exists(@"C:\Program Files\Comperest\MainProperties.xml"))
+                File.WriteAllText(@"C:\Program Files\Comperest\MainProperties.xml", Properties.Resources.MainProperties);
         }
 
         /// <summary>
