@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Windows;
 using System.Windows.Controls;
+using Comperest.Editor;
 using Comperest.SystemErrors;
 using File = System.IO.File;
 
@@ -37,6 +38,21 @@ namespace Comperest
                     sw.WriteLine("[INFO] Window" + this.ContentStringFormat + " Rendered");
                 }
             }
+        }
+
+        private void button_create_proj_Click(object sender, RoutedEventArgs e)
+        {
+            new create_proj_win().Show();
+        }
+
+        private void button_load_proj_Click(object sender, RoutedEventArgs e)
+        {
+            new LoadProjectWin().Show();
+        }
+
+        private void button_console_Click(object sender, RoutedEventArgs e)
+        {
+            new MainConsole().Show();
         }
     }
 }

@@ -51,6 +51,8 @@ namespace Comperest.Editor
                         System.Xml.Serialization.XmlSerializer writer = new System.Xml.Serialization.XmlSerializer(typeof(date.manifest_class));
                         writer.Serialize(fstream, manifest);
                     }
+                    new MainEditorWin().Show();
+                    this.Close();
                 }
                 catch(Exception ex)
                 {

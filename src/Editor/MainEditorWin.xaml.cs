@@ -35,5 +35,10 @@ namespace Comperest.Editor
         {
             this.WindowState = WindowState.Minimized;
         }
+
+        private void CreateIsland_button_Click(object sender, RoutedEventArgs e)
+        {
+            new CreateIslandWin().Show();
+        }
     }
 }
