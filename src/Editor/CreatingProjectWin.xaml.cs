@@ -36,9 +36,9 @@ namespace Comperest.Editor
                     // CreateDirectory does nothing if the folder exists. A null or empty
                     // dir_project_global throws and goes to ErrorWin.
                     Directory.CreateDirectory(date.Global_Manifest_class.dir_project_global);
-                    // Append mode means an existing manifest.xml gets a second XML document added
-                    // after the first instead of being replaced.
-                    using (FileStream fstream = new FileStream(date.Global_Manifest_class.dir_project_global + @"\manifest.xml", FileMode.Append))
+                    // Create mode replaces an existing manifest.xml, so the file always holds one
+                    // XML document.
+                    using (FileStream fstream = new FileStream(date.Global_Manifest_class.dir_project_global + @"\manifest.xml", FileMode.Create))
                     {
                         date.manifest_class manifest = new date.manifest_class
                         {
