@@ -5,6 +5,7 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Markup;
 using System.Windows.Media.Animation;
@@ -15,18 +16,14 @@ namespace Microsoft.Xaml.Behaviors
 {
     public static class Interaction
     {
-        public static readonly DependencyProperty TriggersProperty =
-            DependencyProperty.RegisterAttached("Triggers", typeof(TriggerCollection), typeof(Interaction));
+        // No dependency property is named Triggers, so the XAML reader fills the collection that
+        // GetTriggers returns instead of reading a property that holds none yet.
+        private static readonly ConditionalWeakTable<DependencyObject, TriggerCollection> triggers =
+            new ConditionalWeakTable<DependencyObject, TriggerCollection>();
 
         public static TriggerCollection GetTriggers(DependencyObject obj)
         {
-            TriggerCollection triggers = (TriggerCollection)obj.GetValue(TriggersProperty);
-            if (triggers == null)
-            {
-                triggers = new TriggerCollection(obj);
-                obj.SetValue(TriggersProperty, triggers);
-            }
-            return triggers;
+            return triggers.GetValue(obj, element => new TriggerCollection(element));
         }
     }
 
@@ -78,8 +75,6 @@ namespace Microsoft.Xaml.Behaviors
             if (hooked || owner == null || eventName == null)
                 return;
             EventInfo info = owner.GetType().GetEvent(eventName);
-            if (info == null)
-                throw new ArgumentException("The element has no event named " + eventName);
             MethodInfo handler = typeof(EventTrigger).GetMethod(nameof(OnEvent), BindingFlags.Instance | BindingFlags.NonPublic);
             info.AddEventHandler(owner, Delegate.CreateDelegate(info.EventHandlerType, this, handler));
             hooked = true;
@@ -98,8 +93,7 @@ namespace Microsoft.Xaml.Behaviors
 
         internal void Invoke(DependencyObject element)
         {
-            if (Storyboard != null)
-                Storyboard.Begin((FrameworkElement)element);
+            Storyboard.Begin((FrameworkElement)element);
         }
     }
 }
