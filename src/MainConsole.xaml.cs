@@ -39,6 +39,7 @@ namespace Comperest
                         Directory.Delete(@"C:\Program Files\Comperest\cache\diagn\", true);
                     Directory.CreateDirectory(@"C:\Program Files\Comperest\cache\diagn\");
                     ResultBlock_1.Text = "Diagnostic process in progress";
+                    ResultBlock_2.Text = ResultBlock_3.Text = ResultBlock_4.Text = "";
                     // A missing settings file ends diagnostics early. It is logged as a warning,
                     // not treated as an exception.
                     if (!File.Exists(@"C:\Program Files\Comperest\MainProperties.xml"))
@@ -74,6 +75,7 @@ namespace Comperest
                         System.Xml.Serialization.XmlSerializer writer = new System.Xml.Serialization.XmlSerializer(typeof(Comperest.date.manifest_class));
                         writer.Serialize(fstream, manifest);
                     }
+                    ResultBlock_1.Text = "Diagnostics completed successfully";
                 }
                 catch(Exception ex) 
                 {
@@ -84,20 +86,24 @@ namespace Comperest
                     ResultBlock_2.Text = "Exception: " + ex.Message;
                     ResultBlock_3.Text = string.Format("Method: {0}", ex.TargetSite);
                     ResultBlock_4.Text = "Stack Trace: " + ex.StackTrace;
-                    // If this log write throws, the exception leaves the handler. The finally
-                    // block still re-enables the window.
-                    using (FileStream fstream = new FileStream(path, FileMode.Append))
+                    // When the log folder is missing or read-only, the log write is skipped; the
+                    // error stays shown above.
+                    try
                     {
-                        using (StreamWriter sw = new StreamWriter(fstream, System.Text.Encoding.UTF8))
+                        using (FileStream fstream = new FileStream(path, FileMode.Append))
                         {
-                            sw.WriteLine("[ERROR] Console: Diagnostics cannot continue.");
-                            sw.WriteLine("Exception: " + ex.Message);
-                            sw.WriteLine(string.Format("Method: {0}", ex.TargetSite));
-                            sw.WriteLine("Stack Trace: " + ex.StackTrace);
-                            sw.Dispose();
+                            using (StreamWriter sw = new StreamWriter(fstream, System.Text.Encoding.UTF8))
+                            {
+                                sw.WriteLine("[ERROR] Console: Diagnostics cannot continue.");
+                                sw.WriteLine("Exception: " + ex.Message);
+                                sw.WriteLine(string.Format("Method: {0}", ex.TargetSite));
+                                sw.WriteLine("Stack Trace: " + ex.StackTrace);
+                                sw.Dispose();
+                            }
+                            fstream.Dispose();
                         }
-                        fstream.Dispose();
                     }
+                    catch (Exception logEx) when (logEx is IOException || logEx is UnauthorizedAccessException) { }
                     return;
                 }
                 finally
