@@ -61,7 +61,7 @@ namespace Comperest.Editor
                     ErrorWin errorWin = new ErrorWin();
                     errorWin.Exc_message_Label.Content = errorWin.Exc_message_Label.Content + ex.Message;
                     errorWin.Exc_method_Label.Content = errorWin.Exc_method_Label.Content + string.Format("{0}", ex.TargetSite);
-                    errorWin.Exc_targetsite_Label.Content = errorWin.Exc_targetsite_Label.Content + ex.StackTrace;
+                    errorWin.Exc_stacktrace_Label.Content = errorWin.Exc_stacktrace_Label.Content + ex.StackTrace;
                     errorWin.Show();
                 }
 
