@@ -6,7 +6,6 @@ using System.Windows;
 using System.Windows.Controls;
 using Comperest.Editor;
 using Comperest.SystemErrors;
-using File = System.IO.File;
 
 namespace Comperest
 {
